@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Numerics;
+using System.Globalization;
+using AnalogDevices.Csa.Evaluation.Chips;
+using AnalogDevices.Csa.Evaluation.Control;
+using AnalogDevices.Csa.Evaluation.Devices;
+using AnalogDevices.Csa.Evaluation.Devices.Parameters;
+using AnalogDevices.Csa.Evaluation.Devices.Sequences;
+using AnalogDevices.Csa.Evaluation.Transactions;
+using AnalogDevices.Csa.Objects;
+using AnalogDevices.Csa.PluginSupport;
+using AnalogDevices.Csa.Transactions;
+
+
+
+namespace Chip.ADAR3000.Sequences
+{
+	/// <summary>
+	/// Writes the "RAM Beam 1" columns of the fourth CSV parameter to the chip, with register 0x8
+	/// set to 2 during the writes.
+	/// </summary>
+	[ContextName("LoadRAMBeam1")]
+    public class LoadRAMBeam1 : DeviceSequenceTransaction
+    {
+
+        protected override void DoInvoke()
+        {
+			var mychip = this.Context as ADAR3000Chip;
+
+            // ElementAt(3) picks the table by position and throws if fewer than four CSV
+            // parameters exist.
+            var pasideaCsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(3);
+            var PtableParametersP = pasideaCsvParameter.GetCsvTable();
+
+            var RegList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 1 Reg Addr");
+            var DataList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 1 Reg Data");
+			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (setBM0_st != null)
+			{
+				setBM0_st.Context = mychip;
+
+				setBM0_st.Address = Convert.ToInt32("8",16);
+				setBM0_st.Data = Convert.ToInt32("2",16);
+				TransactionManager.ExecuteTransaction(setBM0_st);
+                var count = RegList.Count();
+                for (int i = 0; i < count; i++)
+                {
+                    // Cells are plain hex strings. A bad cell throws before 0x8 is restored to 0.
+                    setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                    setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
+                    TransactionManager.ExecuteTransaction(setBM0_st);
+                }
+				// Restores 0x8 to 0 so the next sequence starts from the same state.
+				setBM0_st.Address = Convert.ToInt32("8",16);
+				setBM0_st.Data = Convert.ToInt32("0",16);
+				TransactionManager.ExecuteTransaction(setBM0_st);
+			}
+		}
+
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Numerics;
+using System.Globalization;
+using AnalogDevices.Csa.Evaluation.Chips;
+using AnalogDevices.Csa.Evaluation.Control;
+using AnalogDevices.Csa.Evaluation.Devices;
+using AnalogDevices.Csa.Evaluation.Devices.Parameters;
+using AnalogDevices.Csa.Evaluation.Devices.Sequences;
+using AnalogDevices.Csa.Evaluation.Transactions;
+using AnalogDevices.Csa.Objects;
+using AnalogDevices.Csa.PluginSupport;
+using AnalogDevices.Csa.Transactions;
+
+
+
+namespace Chip.ADAR3000.Sequences
+{
+	/// <summary>
+	/// Writes the "RAM Beam 2" columns of the fifth CSV parameter to the chip, with register 0x8
+	/// set to 3 during the writes.
+	/// </summary>
+	[ContextName("LoadRAMBeam2")]
+    public class LoadRAMBeam2 : DeviceSequenceTransaction
+    {
+
+        protected override void DoInvoke()
+        {
+			var mychip = this.Context as ADAR3000Chip;
+
+            // ElementAt(4) picks the table by position and throws if fewer than five CSV
+            // parameters exist.
+            var psideaCsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(4);
+            var PtableParametersP = psideaCsvParameter.GetCsvTable();
+
+            var RegList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 2 Reg Addr");
+            var DataList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 2 Reg Data");
+			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (setBM0_st != null)
+			{
+				setBM0_st.Context = mychip;
+
+				setBM0_st.Address = Convert.ToInt32("8",16);
+				setBM0_st.Data = Convert.ToInt32("3",16);
+				TransactionManager.ExecuteTransaction(setBM0_st);
+                var count = RegList.Count();
+                for (int i = 0; i < count; i++)
+                {
+                    // Cells are plain hex strings. A bad cell throws before 0x8 is restored to 0.
+                    setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                    setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
+                    TransactionManager.ExecuteTransaction(setBM0_st);
+                }
+				// Restores 0x8 to 0 so the next sequence starts from the same state.
+				setBM0_st.Address = Convert.ToInt32("8",16);
+				setBM0_st.Data = Convert.ToInt32("0",16);
+				TransactionManager.ExecuteTransaction(setBM0_st);
+			}
+		}
+
+    }
+}
