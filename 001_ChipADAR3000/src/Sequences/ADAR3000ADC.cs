@@ -18,7 +18,7 @@ namespace Chip.ADAR3000.Sequences {
                 reader.Address = (int)0x0022;
                 TransactionManager.ExecuteTransaction(reader);
                 // Register 0x22 holds the conversion result; only its low byte is stored.
-                adar3000Chip.ADC_Data_Out.Data = (int)(byte)reader.Result;
+                adar3000Chip.ADC_Data_Out.Data = (byte)reader.Result;
             }
         }
     }

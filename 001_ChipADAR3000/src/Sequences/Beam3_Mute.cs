@@ -28,7 +28,7 @@ namespace Chip.ADAR3000.Sequences
                 TransactionManager.ExecuteTransaction(writeRegister);
 
                 // Update Beam
-                Sequences.Functions.UpdateBeam3(writeRegister);
+                Functions.UpdateBeam3(writeRegister);
 
                 // Throw the exception
                 writeRegister.TryThrow();
