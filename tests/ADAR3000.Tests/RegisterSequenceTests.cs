@@ -200,6 +200,22 @@ namespace ADAR3000.Tests
             Assert.False(rig.Chip.virtual_parameter_gpio1_in.Data);
         }
 
+        [Theory]
+        [InlineData(typeof(ChipGPIORead))]
+        [InlineData(typeof(ChipGPIOWrite))]
+        public void InputFlagsFollowThePinsWhenTheyFall(Type sequence)
+        {
+            var rig = new Rig();
+            rig.Poke(0xF1, 0x05);
+            Run(rig, sequence);
+            Assert.True(rig.Chip.virtual_parameter_gpio2_in.Data);
+            rig.Poke(0xF1, 0x00);
+            Run(rig, sequence);
+
+            Assert.False(rig.Chip.virtual_parameter_gpio0_in.Data);
+            Assert.False(rig.Chip.virtual_parameter_gpio2_in.Data);
+        }
+
         [Fact]
         public void AdcSequencesLoadStartAndReadTheConverter()
         {

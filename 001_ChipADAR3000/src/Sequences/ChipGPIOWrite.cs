@@ -73,24 +73,11 @@ namespace Chip.ADAR3000.Sequences
 				TransactionManager.ExecuteTransaction(readRegisterTransaction);
 				// Only the low eight bits of the read result are kept.
 				chip.GPIO_sta.Data = (byte)readRegisterTransaction.Result;
-				// Input flags are only ever set to true here. A pin reading 0 leaves its flag as
-				// it was, so a flag set by an earlier read stays set.
-				if ((chip.GPIO_sta.Data & 1) == 1)
-				{
-					chip.virtual_parameter_gpio0_in.Data = true;
-				}
-				if ((chip.GPIO_sta.Data & 2) == 2)
-				{
-					chip.virtual_parameter_gpio1_in.Data = true;
-				}
-				if ((chip.GPIO_sta.Data & 4) == 4)
-				{
-					chip.virtual_parameter_gpio2_in.Data = true;
-				}
-				if ((chip.GPIO_sta.Data & 8) == 8)
-				{
-					chip.virtual_parameter_gpio3_in.Data = true;
-				}
+				// Each input flag takes its pin's bit, so a pin reading 0 clears its flag.
+				chip.virtual_parameter_gpio0_in.Data = (chip.GPIO_sta.Data & 1) == 1;
+				chip.virtual_parameter_gpio1_in.Data = (chip.GPIO_sta.Data & 2) == 2;
+				chip.virtual_parameter_gpio2_in.Data = (chip.GPIO_sta.Data & 4) == 4;
+				chip.virtual_parameter_gpio3_in.Data = (chip.GPIO_sta.Data & 8) == 8;
 			}
 		}
 	}

@@ -465,12 +465,11 @@ namespace Chip.ADAR3000.Sequences
                 chip.GPIO_sta.Data = (Byte)manualBeamSpiReader.Result; // write the register information into this special (internal) parameter
 
                 // and update our public facing device parameters
-                if ((chip.GPIO_sta.Data & 0x01) == 0x1) { chip.virtual_parameter_gpio0_in.Data = true; }
-                // Bits 0 to 3 map to gpio0 to gpio3 in that order. A flag is only ever set to true
-                // here, so a clear bit leaves the flag's previous value in place.
-                if ((chip.GPIO_sta.Data & 0x02) == 0x2) { chip.virtual_parameter_gpio1_in.Data = true; }
-                if ((chip.GPIO_sta.Data & 0x04) == 0x4) { chip.virtual_parameter_gpio2_in.Data = true; }
-                if ((chip.GPIO_sta.Data & 0x08) == 0x8) { chip.virtual_parameter_gpio3_in.Data = true; }
+                chip.virtual_parameter_gpio0_in.Data = (chip.GPIO_sta.Data & 0x01) == 0x1;
+                // Bits 0 to 3 map to gpio0 to gpio3 in that order; each flag takes its bit's value.
+                chip.virtual_parameter_gpio1_in.Data = (chip.GPIO_sta.Data & 0x02) == 0x2;
+                chip.virtual_parameter_gpio2_in.Data = (chip.GPIO_sta.Data & 0x04) == 0x4;
+                chip.virtual_parameter_gpio3_in.Data = (chip.GPIO_sta.Data & 0x08) == 0x8;
             }
         }
     }
