@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using AnalogDevices.Csa.Evaluation.Devices.Sequences;
-using AnalogDevices.Csa.Transactions;
 using Chip.ADAR3000.Sequences;
 using Xunit;
 
@@ -11,13 +9,6 @@ namespace ADAR3000.Tests
 {
     public class RegisterSequenceTests
     {
-        private static void Run(Rig rig, Type sequence)
-        {
-            var transaction = (DeviceSequenceTransaction)Activator.CreateInstance(sequence);
-            transaction.Context = rig.Chip;
-            TransactionManager.ExecuteTransaction(transaction);
-        }
-
         [Fact]
         public void SoftResetWritesBits7And0OfRegister0()
         {
@@ -82,7 +73,7 @@ namespace ADAR3000.Tests
         {
             var rig = new Rig();
             rig.Chip.Parameters[$"BM{beam}_Pointer_Start"].Data = (byte)5;
-            Run(rig, sequence);
+            rig.Run(sequence);
 
             Assert.Equal(new[] { $"write 0x0032 0x{data:X2}", $"write 0x0033 0x{1 << beam:X2}" }, rig.Lines);
             Assert.Equal(status, rig.Chip.Parameters[$"virtual-parameter-beam{beam}_status"].Data);
@@ -207,10 +198,10 @@ namespace ADAR3000.Tests
         {
             var rig = new Rig();
             rig.Poke(0xF1, 0x05);
-            Run(rig, sequence);
+            rig.Run(sequence);
             Assert.True(rig.Chip.virtual_parameter_gpio2_in.Data);
             rig.Poke(0xF1, 0x00);
-            Run(rig, sequence);
+            rig.Run(sequence);
 
             Assert.False(rig.Chip.virtual_parameter_gpio0_in.Data);
             Assert.False(rig.Chip.virtual_parameter_gpio2_in.Data);
@@ -274,7 +265,7 @@ namespace ADAR3000.Tests
         {
             var rig = new Rig();
             rig.Chip.Parameters[store].Data = $"{header} Addr,{header} Data\r\n100,1F\r\n7FFF,2E\r\n";
-            Run(rig, loader);
+            rig.Run(loader);
 
             var expected = new List<string>();
             if (pageBefore.HasValue) expected.Add($"write 0x0008 0x{pageBefore:X2}");
@@ -320,7 +311,7 @@ namespace ADAR3000.Tests
             var rig = new Rig();
             rig.Chip.Parameters[field].Data = (byte)7;
             rig.Chip.BM2_mute_Amp_En.Data = true;
-            Run(rig, sequence);
+            rig.Run(sequence);
 
             Assert.Equal(Enumerable.Range(first, count), rig.Lines.Select(l => int.Parse(l.Substring(8, 4), NumberStyles.HexNumber)).OrderBy(a => a));
             Assert.Contains(line, rig.Lines);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using AnalogDevices.Csa.Evaluation.Chips;
 using AnalogDevices.Csa.Evaluation.Devices.Sequences;
@@ -27,7 +28,14 @@ namespace ADAR3000.Tests
 
         public void Run<T>() where T : DeviceSequenceTransaction, new()
         {
-            TransactionManager.ExecuteTransaction(new T { Context = Chip });
+            Run(typeof(T));
+        }
+
+        public void Run(Type sequence)
+        {
+            var transaction = (DeviceSequenceTransaction)Activator.CreateInstance(sequence);
+            transaction.Context = Chip;
+            TransactionManager.ExecuteTransaction(transaction);
         }
 
         /// <summary>
