@@ -143,5 +143,15 @@ namespace ADAR3000.Tests
             Assert.Equal(Csb | Select | Rstb, values.First());
             Assert.Equal(Csb | Rstb, values.Last());
         }
+
+        [Fact]
+        public void LongBeamCommandClocksAllSixteenBeamsWhenTheLastIsSet()
+        {
+            var rig = new Rig();
+            rig.Chip.virtual_parameter_long_ab15_cc.Data = 1;
+            rig.Run<LongBeamCommand>();
+
+            Assert.Equal("1100" + new string('0', 28) + "01", ClockedBits(PortValues(rig)));
+        }
     }
 }

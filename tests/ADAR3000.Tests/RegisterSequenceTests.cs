@@ -276,7 +276,7 @@ namespace ADAR3000.Tests
         }
 
         [Fact]
-        public void LoaderRefusesAStoreWithoutItsHeaderAndAPrefixedCell()
+        public void LoaderRefusesAStoreWithoutItsHeaderAPrefixedCellAndARowTheChipRefuses()
         {
             var rig = new Rig();
             rig.Chip.ram_beam2_data.Data = "RAM Beam 2 Reg Addr,Reg Data\n10,01\n";
@@ -285,6 +285,10 @@ namespace ADAR3000.Tests
             rig.Chip.general_data.Data = "Reg Addr,Reg Data\n0x10,01\n";
             Assert.Throws<FormatException>(() => rig.Run<LoadData>());
             Assert.Empty(rig.Lines);
+
+            rig.Chip.table_data.Data = "FIFO Reg Addr,FIFO Reg Data\n100,1FF\n";
+            Assert.Throws<InvalidOperationException>(() => rig.Run<LoadFIFOData>());
+            Assert.Equal(new[] { "write 0x0008 0x05", "write 0x0008 0x00" }, rig.Lines);
         }
 
         [Fact]

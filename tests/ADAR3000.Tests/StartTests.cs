@@ -35,13 +35,15 @@ namespace ADAR3000.Tests
         }
 
         [Fact]
-        public void GeneralWriteOfDataPastEightBitsIsRefusedThroughTryThrow()
+        public void GeneralWriteAndGeneralReadRefusalsAreRaisedThroughTryThrow()
         {
             var rig = new Rig();
             rig.Chip.virtual_parameter_addr_write.Data = 0x14;
             rig.Chip.virtual_parameter_data_write.Data = 0x1FF;
+            rig.Chip.virtual_parameter_addr_read.Data = 0x8000;
 
             Assert.Throws<InvalidOperationException>(() => rig.Run<GeneralWrite>());
+            Assert.Throws<InvalidOperationException>(() => rig.Run<GeneralRead>());
             Assert.Empty(rig.Lines);
         }
     }

@@ -17,6 +17,7 @@ namespace Chip.ADAR3000.Sequences {
                 reader.Context = adar3000Chip;
                 reader.Address = (int)0x0022;
                 TransactionManager.ExecuteTransaction(reader);
+                reader.TryThrow();
                 // Register 0x22 holds the conversion result; only its low byte is stored.
                 adar3000Chip.ADC_Data_Out.Data = (byte)reader.Result;
             }

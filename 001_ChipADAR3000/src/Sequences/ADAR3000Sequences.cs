@@ -61,6 +61,7 @@ namespace Chip.ADAR3000.Sequences {
                 // The address comes from a user parameter, so any register can be read.
                 reader.Address = (int)adar3000Chip.virtual_parameter_addr_read.Data;
                 TransactionManager.ExecuteTransaction(reader);
+                reader.TryThrow();
                 // Only the low byte of the result is kept.
                 adar3000Chip.virtual_parameter_data_read.Data = (int)(byte)reader.Result;
             }
@@ -85,6 +86,7 @@ namespace Chip.ADAR3000.Sequences {
                 for (int i = 0x0050, j = 0; i <= 0x0057; i++, j++) {
                     reader.Address = i;
                     TransactionManager.ExecuteTransaction(reader);
+                    reader.TryThrow();
                     values[j] = (byte)reader.Result;
                 }
 

@@ -71,6 +71,7 @@ namespace Chip.ADAR3000.Sequences
 				readRegisterTransaction.Context = (chip as IObjectNode);
 				readRegisterTransaction.Address = 241;
 				TransactionManager.ExecuteTransaction(readRegisterTransaction);
+				readRegisterTransaction.TryThrow();
 				// Only the low eight bits of the read result are kept.
 				chip.GPIO_sta.Data = (byte)readRegisterTransaction.Result;
 				// Each input flag takes its pin's bit, so a pin reading 0 clears its flag.

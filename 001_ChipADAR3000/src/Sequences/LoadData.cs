@@ -50,6 +50,7 @@ namespace Chip.ADAR3000.Sequences
 					writeRegisterTransaction.Address = int.Parse(addresses.ElementAt(i), NumberStyles.HexNumber);
 					writeRegisterTransaction.Data = int.Parse(values.ElementAt(i), NumberStyles.HexNumber);
 					TransactionManager.ExecuteTransaction(writeRegisterTransaction);
+					writeRegisterTransaction.TryThrow();
 				}
 			}
 		}

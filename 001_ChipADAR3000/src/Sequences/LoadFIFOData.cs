@@ -48,16 +48,23 @@ namespace Chip.ADAR3000.Sequences
                 var count = RegList.Count();
                 // Rows are indexed by the address column's count. The data column needs at least
                 // as many entries, or ElementAt throws.
-                for (int i = 0; i < count; i++)
+                try
                 {
-                    setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
-                    setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
-                    TransactionManager.ExecuteTransaction(setBM0_st);
+                    for (int i = 0; i < count; i++)
+                    {
+                        setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                        setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
+                        TransactionManager.ExecuteTransaction(setBM0_st);
+                        setBM0_st.TryThrow();
+                    }
                 }
-				// Returns 0x8 to 0. This step is skipped if any row throws earlier.
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("0",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+                finally
+                {
+					// Returns 0x8 to 0, also when a row throws.
+					setBM0_st.Address = Convert.ToInt32("8",16);
+					setBM0_st.Data = Convert.ToInt32("0",16);
+					TransactionManager.ExecuteTransaction(setBM0_st);
+                }
 			}
 		}
 

@@ -54,6 +54,7 @@ namespace Chip.ADAR3000.Sequences
                     setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
                     setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
                     TransactionManager.ExecuteTransaction(setBM0_st);
+                    setBM0_st.TryThrow();
                 }
 
 			}

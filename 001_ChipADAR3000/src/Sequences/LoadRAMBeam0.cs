@@ -44,17 +44,25 @@ namespace Chip.ADAR3000.Sequences
 				setBM0_st.Data = Convert.ToInt32("1",16);
 				TransactionManager.ExecuteTransaction(setBM0_st);
                 var count = RegList.Count();
-                for (int i = 0; i < count; i++)
+                try
                 {
-                    // Cells are plain hex strings. A bad cell throws before 0x8 is restored to 0.
-                    setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
-                    setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
-                    TransactionManager.ExecuteTransaction(setBM0_st);
+                    for (int i = 0; i < count; i++)
+                    {
+                        // Cells are plain hex strings. A bad cell throws, and 0x8 is still restored
+                        // to 0.
+                        setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                        setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
+                        TransactionManager.ExecuteTransaction(setBM0_st);
+                        setBM0_st.TryThrow();
+                    }
                 }
-				// Restores 0x8 to 0 so the next sequence starts from the same state.
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("0",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+                finally
+                {
+					// Restores 0x8 to 0 so the next sequence starts from the same state.
+					setBM0_st.Address = Convert.ToInt32("8",16);
+					setBM0_st.Data = Convert.ToInt32("0",16);
+					TransactionManager.ExecuteTransaction(setBM0_st);
+                }
 
             }
 		}

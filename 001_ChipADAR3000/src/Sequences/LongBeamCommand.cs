@@ -141,7 +141,9 @@ namespace Chip.ADAR3000.Sequences
 			// leaves 11, ab0, ab1.
 			var cnt2 = 34 - cnt;
 			xxxn = xxxn >> (cnt2);
-			mychip.virtual_parameter_test_output.Data = Convert.ToInt32(xxxn);
+			// The monitor is a 32-bit integer: it shows the frame's low 32 bits, so a 32-bit frame
+			// reads as negative and a 34-bit one loses its leading 11.
+			mychip.virtual_parameter_test_output.Data = unchecked((int)xxxn);
 			//**end 1-16 beam steering
 			Int64 MSB = (Int64)(Math.Pow(2, (cnt - 1)));
 

@@ -460,6 +460,7 @@ namespace Chip.ADAR3000.Sequences
                 // previous values.
                 manualBeamSpiReader.Address = (BigInteger)(Convert.ToInt32("0xF1", 16));
                 TransactionManager.ExecuteTransaction(manualBeamSpiReader);
+                manualBeamSpiReader.TryThrow();
                 // The result is narrowed to a byte, so only bits 0 to 7 of the register value are
                 // kept.
                 chip.GPIO_sta.Data = (Byte)manualBeamSpiReader.Result; // write the register information into this special (internal) parameter
