@@ -23,9 +23,9 @@ namespace Chip.ADAR3000.Sequences
             var device = Context as ADAR3000Chip;
             var gpioTran = TransactionManager.TransactionBroker.Create<global::AnalogDevices.Csa.Evaluation.Control.WriteGpioTransaction>();
             DeviceSequenceTransaction childSeqTran;
-            // Sequence 9 is run after each group of pin changes. The pin Data values below only
-            // reach the board when it executes.
-            device.Sequences.TryGetSequence((DeviceSequenceId)9, out childSeqTran);
+            // LoadChipBroadcastBeams is run after each group of pin changes. The pin Data values
+            // below only reach the board when it executes.
+            device.Sequences.TryGetSequence(DeviceSequenceId.LoadChipBroadcastBeams, out childSeqTran);
             gpioTran.PortName = device.adar3000_pins.Name;
             gpioTran.Context = device;
             // The child sequence is reused for every step, so it gets the same context as the GPIO
