@@ -30,21 +30,21 @@ namespace Chip.ADAR3000.Sequences
 
             // FirstOrDefault returns null when there is no CSV parameter, and the next line would
             // then fail.
-            var parametersenableDisableData = mychip.Parameters.OfType<CsvParameter>().FirstOrDefault();
-            var tableparametersenableDisableData = parametersenableDisableData.GetCsvTable();
+            var csvParameter = mychip.Parameters.OfType<CsvParameter>().FirstOrDefault();
+            var csvTable = csvParameter.GetCsvTable();
 
-            var RegList = tableparametersenableDisableData.GetColumnDataByHeader<string>("FIFO Reg Addr");
-            var DataList = tableparametersenableDisableData.GetColumnDataByHeader<string>("FIFO Reg Data");
-			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
-			if (setBM0_st != null)
+            var RegList = csvTable.GetColumnDataByHeader<string>("FIFO Reg Addr");
+            var DataList = csvTable.GetColumnDataByHeader<string>("FIFO Reg Data");
+			var writeRegister = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (writeRegister != null)
 			{
-				setBM0_st.Context = mychip;
+				writeRegister.Context = mychip;
 
 				// Every table loader brackets its writes by setting 0x8 to its own value (FIFO 5,
 				// beam 0 to 3 use 1 to 4) and then back to 0.
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("5",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("8",16);
+				writeRegister.Data = Convert.ToInt32("5",16);
+				TransactionManager.ExecuteTransaction(writeRegister);
                 var count = RegList.Count();
                 // Rows are indexed by the address column's count. The data column needs at least
                 // as many entries, or ElementAt throws.
@@ -52,18 +52,18 @@ namespace Chip.ADAR3000.Sequences
                 {
                     for (int i = 0; i < count; i++)
                     {
-                        setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
-                        setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
-                        TransactionManager.ExecuteTransaction(setBM0_st);
-                        setBM0_st.TryThrow();
+                        writeRegister.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                        writeRegister.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
+                        TransactionManager.ExecuteTransaction(writeRegister);
+                        writeRegister.TryThrow();
                     }
                 }
                 finally
                 {
 					// Returns 0x8 to 0, also when a row throws.
-					setBM0_st.Address = Convert.ToInt32("8",16);
-					setBM0_st.Data = Convert.ToInt32("0",16);
-					TransactionManager.ExecuteTransaction(setBM0_st);
+					writeRegister.Address = Convert.ToInt32("8",16);
+					writeRegister.Data = Convert.ToInt32("0",16);
+					TransactionManager.ExecuteTransaction(writeRegister);
                 }
 			}
 		}

@@ -30,31 +30,31 @@ namespace Chip.ADAR3000.Sequences
 
             // The table is chosen by its position among the chip's CSV parameters, so reordering
             // those parameters changes which file is read.
-            var psideCcsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(1);
-            var PtableParametersP = psideCcsvParameter.GetCsvTable();
+            var csvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(1);
+            var csvTable = csvParameter.GetCsvTable();
 
-            var RegList = PtableParametersP.GetColumnDataByHeader<string>("Pointer Reg Addr");
-            var DataList = PtableParametersP.GetColumnDataByHeader<string>("Pointer Reg Data");
-			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
-			if (setBM0_st != null)
+            var RegList = csvTable.GetColumnDataByHeader<string>("Pointer Reg Addr");
+            var DataList = csvTable.GetColumnDataByHeader<string>("Pointer Reg Data");
+			var writeRegister = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (writeRegister != null)
 			{
-				setBM0_st.Context = mychip;
+				writeRegister.Context = mychip;
 
 				// Register 0x8 is set to 0 before the rows are written. Unlike the other loaders,
 				// it is not written again afterwards.
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("0",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("8",16);
+				writeRegister.Data = Convert.ToInt32("0",16);
+				TransactionManager.ExecuteTransaction(writeRegister);
                 var count = RegList.Count();
                 for (int i = 0; i < count; i++)
                 {
                     // Both columns are parsed as hex without a prefix. A row with an empty or
                     // non-hex cell throws and stops the loop, so the rows before it are already
                     // written.
-                    setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
-                    setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
-                    TransactionManager.ExecuteTransaction(setBM0_st);
-                    setBM0_st.TryThrow();
+                    writeRegister.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                    writeRegister.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);                             
+                    TransactionManager.ExecuteTransaction(writeRegister);
+                    writeRegister.TryThrow();
                 }
 
 			}

@@ -27,48 +27,48 @@ namespace Chip.ADAR3000.Sequences
 
 			// One transaction object is reused for every write. Address and Data are overwritten
 			// before each ExecuteTransaction, so each write must set both.
-			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
-			if (setBM0_st != null)
+			var writeRegister = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (writeRegister != null)
 			{
-				setBM0_st.Context = mychip;
+				writeRegister.Context = mychip;
 
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("0",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("8",16);
+				writeRegister.Data = Convert.ToInt32("0",16);
+				TransactionManager.ExecuteTransaction(writeRegister);
 
 				// Registers 0x17 to 0x1E hold start then stop for BM0 through BM3, two consecutive
 				// addresses per beam.
-				setBM0_st.Address = Convert.ToInt32("17",16);
-				setBM0_st.Data = (BigInteger)mychip.BM0_Pointer_Start.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("17",16);
+				writeRegister.Data = (BigInteger)mychip.BM0_Pointer_Start.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("18",16);
-				setBM0_st.Data = (BigInteger)mychip.BM0_Pointer_Stop.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("18",16);
+				writeRegister.Data = (BigInteger)mychip.BM0_Pointer_Stop.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("19",16);
-				setBM0_st.Data = (BigInteger)mychip.BM1_Pointer_Start.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("19",16);
+				writeRegister.Data = (BigInteger)mychip.BM1_Pointer_Start.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("1A",16);
-				setBM0_st.Data = (BigInteger)mychip.BM1_Pointer_Stop.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("1A",16);
+				writeRegister.Data = (BigInteger)mychip.BM1_Pointer_Stop.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("1B",16);
-				setBM0_st.Data = (BigInteger)mychip.BM2_Pointer_Start.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("1B",16);
+				writeRegister.Data = (BigInteger)mychip.BM2_Pointer_Start.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("1C",16);
-				setBM0_st.Data = (BigInteger)mychip.BM2_Pointer_Stop.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("1C",16);
+				writeRegister.Data = (BigInteger)mychip.BM2_Pointer_Stop.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("1D",16);
-				setBM0_st.Data = (BigInteger)mychip.BM3_Pointer_Start.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("1D",16);
+				writeRegister.Data = (BigInteger)mychip.BM3_Pointer_Start.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 
-				setBM0_st.Address = Convert.ToInt32("1E",16);
-				setBM0_st.Data = (BigInteger)mychip.BM3_Pointer_Stop.Data;
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("1E",16);
+				writeRegister.Data = (BigInteger)mychip.BM3_Pointer_Stop.Data;
+				TransactionManager.ExecuteTransaction(writeRegister);
 			}
 		}
 

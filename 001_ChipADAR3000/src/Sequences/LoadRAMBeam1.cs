@@ -30,19 +30,19 @@ namespace Chip.ADAR3000.Sequences
 
             // ElementAt(3) picks the table by position and throws if fewer than four CSV
             // parameters exist.
-            var pasideaCsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(3);
-            var PtableParametersP = pasideaCsvParameter.GetCsvTable();
+            var csvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(3);
+            var csvTable = csvParameter.GetCsvTable();
 
-            var RegList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 1 Reg Addr");
-            var DataList = PtableParametersP.GetColumnDataByHeader<string>("RAM Beam 1 Reg Data");
-			var setBM0_st = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
-			if (setBM0_st != null)
+            var RegList = csvTable.GetColumnDataByHeader<string>("RAM Beam 1 Reg Addr");
+            var DataList = csvTable.GetColumnDataByHeader<string>("RAM Beam 1 Reg Data");
+			var writeRegister = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
+			if (writeRegister != null)
 			{
-				setBM0_st.Context = mychip;
+				writeRegister.Context = mychip;
 
-				setBM0_st.Address = Convert.ToInt32("8",16);
-				setBM0_st.Data = Convert.ToInt32("2",16);
-				TransactionManager.ExecuteTransaction(setBM0_st);
+				writeRegister.Address = Convert.ToInt32("8",16);
+				writeRegister.Data = Convert.ToInt32("2",16);
+				TransactionManager.ExecuteTransaction(writeRegister);
                 var count = RegList.Count();
                 try
                 {
@@ -50,18 +50,18 @@ namespace Chip.ADAR3000.Sequences
                     {
                         // Cells are plain hex strings. A bad cell throws, and 0x8 is still restored
                         // to 0.
-                        setBM0_st.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
-                        setBM0_st.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
-                        TransactionManager.ExecuteTransaction(setBM0_st);
-                        setBM0_st.TryThrow();
+                        writeRegister.Address = Int32.Parse(RegList.ElementAt(i), NumberStyles.HexNumber);
+                        writeRegister.Data = Int32.Parse(DataList.ElementAt(i), NumberStyles.HexNumber);
+                        TransactionManager.ExecuteTransaction(writeRegister);
+                        writeRegister.TryThrow();
                     }
                 }
                 finally
                 {
 					// Restores 0x8 to 0 so the next sequence starts from the same state.
-					setBM0_st.Address = Convert.ToInt32("8",16);
-					setBM0_st.Data = Convert.ToInt32("0",16);
-					TransactionManager.ExecuteTransaction(setBM0_st);
+					writeRegister.Address = Convert.ToInt32("8",16);
+					writeRegister.Data = Convert.ToInt32("0",16);
+					TransactionManager.ExecuteTransaction(writeRegister);
                 }
 			}
 		}
