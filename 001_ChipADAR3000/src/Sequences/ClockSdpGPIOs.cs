@@ -44,19 +44,19 @@ namespace Chip.ADAR3000.Sequences
             TransactionManager.ExecuteTransaction(loader);
 
             // Write
-            Int32 ValToSend = 24;             // How many bits to send
+            Int32 BitsToSend = 24;             // How many bits to send
             Int32 DataValue = 11471114;
             // The mask starts at bit 23, 2^23 = 8388608, so the first bit sent is the most
             // significant of the 24.
-            Int64 TempBit = (Int64)Math.Pow(2, ValToSend - 1);
+            Int64 BitMask = (Int64)Math.Pow(2, BitsToSend - 1);
             // Dropping CSB with SCLK low opens the frame before any clock edge.
             chip.csb_data_adar3000_pins.Data = false;
             chip.sclk_data_adar3000_pins.Data = false;
             chip.sdi_data_adar3000_pins.Data = false;
             TransactionManager.ExecuteTransaction(loader);
-            for (int i = 0; i < ValToSend; i++)
+            for (int i = 0; i < BitsToSend; i++)
             {
-                if ((DataValue & TempBit) == 0)
+                if ((DataValue & BitMask) == 0)
                 {
                     chip.sdi_data_adar3000_pins.Data = false;
                     TransactionManager.ExecuteTransaction(loader);
@@ -73,7 +73,7 @@ namespace Chip.ADAR3000.Sequences
                 chip.sclk_data_adar3000_pins.Data = false;
                 TransactionManager.ExecuteTransaction(loader);
                 // The mask moves one bit down per clock, reaching bit 0 on the 24th pass.
-                TempBit = TempBit >> 1;
+                BitMask = BitMask >> 1;
             }
             // Raising CSB after the last falling edge ends the frame.
             chip.csb_data_adar3000_pins.Data = true;

@@ -27,7 +27,7 @@ namespace Chip.ADAR3000.Sequences
 
 			var mypins = TransactionManager.TransactionBroker.Create<WriteGpioTransaction>();
 			// If the sequence is not found, load is null and the next use of it throws.
-			var load = (mychip.Sequences.TryGetSequence(DeviceSequenceId.LoadChipBroadcastBeams, out var srbm) ? srbm : null);
+			var load = (mychip.Sequences.TryGetSequence(DeviceSequenceId.LoadChipBroadcastBeams, out var sequence) ? sequence : null);
 			mypins.PortName = (mychip.adar3000_pins as IDeviceParameter)?.Name;
 			mypins.Context = mychip;
 			load.Context = mychip;
@@ -117,33 +117,32 @@ namespace Chip.ADAR3000.Sequences
 			// Ranges from 4 bits (ab_cnt 1) to 34 bits (ab_cnt 16).
 			int cnt = (ab_cnt * 2) + 2; //number of bits needed to write to register
 
-			Int64 xxxn = 12; //this an 'x' but start out assuming that it is a 1100 binary
+			Int64 frame = 12; //start out assuming that it is a 1100 binary
 			// Each field takes 2 bits. A value above 3 carries into the neighbouring field.
-			xxxn = xxxn + mychip.virtual_parameter_long_ab0_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab1_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab2_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab3_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab4_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab5_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab6_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab7_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab8_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab9_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab10_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab11_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab12_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab13_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab14_cc.Data;
-			xxxn = (xxxn << 2) + mychip.virtual_parameter_long_ab15_cc.Data;
+			frame = frame + mychip.virtual_parameter_long_ab0_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab1_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab2_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab3_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab4_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab5_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab6_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab7_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab8_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab9_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab10_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab11_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab12_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab13_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab14_cc.Data;
+			frame = (frame << 2) + mychip.virtual_parameter_long_ab15_cc.Data;
 
 			// The packed value is always 34 bits wide, so shifting right by 34 - cnt keeps the
 			// prefix and fields ab0 onward. Example: ab_cnt=2 gives cnt=6, a shift of 28, and
 			// leaves 11, ab0, ab1.
-			var cnt2 = 34 - cnt;
-			xxxn = xxxn >> (cnt2);
+			frame = frame >> (34 - cnt);
 			// The monitor is a 32-bit integer: it shows the frame's low 32 bits, so a 32-bit frame
 			// reads as negative and a 34-bit one loses its leading 11.
-			mychip.virtual_parameter_test_output.Data = unchecked((int)xxxn);
+			mychip.virtual_parameter_test_output.Data = unchecked((int)frame);
 			//**end 1-16 beam steering
 			Int64 MSB = (Int64)(Math.Pow(2, (cnt - 1)));
 
@@ -157,7 +156,7 @@ namespace Chip.ADAR3000.Sequences
 			{ //writing the register bits 
 				// SDI is applied before the clock pulse, so the value is stable on the rising
 				// edge.
-				if ((xxxn & MSB) == 0)
+				if ((frame & MSB) == 0)
 				{
 					mychip.sdi_data_adar3000_pins.Data = false;
 					TransactionManager.ExecuteTransaction(load);
