@@ -42,7 +42,7 @@ namespace Chip.ADAR3000 {
 
             // Register 0x33 takes one bit per beam: 1, 2, 4 and 8 select beams 0 to 3, so the four
             // helpers differ only in the bit they write.
-            spiWriter.Address = (int)0x0033;
+            spiWriter.Address = 0x0033;
             spiWriter.Data = 1;
             // The caller owns the transaction; Address and Data stay changed after the call, so
             // set them again before reusing it.
@@ -56,7 +56,7 @@ namespace Chip.ADAR3000 {
         /// in the ADAR3000 Quad-Channel Manual Beamformer.
         /// </summary>
         public static void UpdateBeam1(WriteRegisterTransaction spiWriter) {
-            spiWriter.Address = (int)0x0033;
+            spiWriter.Address = 0x0033;
             spiWriter.Data = 2;
             TransactionManager.ExecuteTransaction(spiWriter);
         }
@@ -66,7 +66,7 @@ namespace Chip.ADAR3000 {
         /// in the ADAR3000 Quad-Channel Manual Beamformer.
         /// </summary>
         public static void UpdateBeam2(WriteRegisterTransaction spiWriter) {
-            spiWriter.Address = (int)0x0033;
+            spiWriter.Address = 0x0033;
             spiWriter.Data = 4;
             TransactionManager.ExecuteTransaction(spiWriter);
         }
@@ -76,7 +76,7 @@ namespace Chip.ADAR3000 {
         /// in the ADAR3000 Quad-Channel Manual Beamformer.
         /// </summary>
         public static void UpdateBeam3(WriteRegisterTransaction spiWriter) {
-            spiWriter.Address = (int)0x0033;
+            spiWriter.Address = 0x0033;
             spiWriter.Data = 8;
             TransactionManager.ExecuteTransaction(spiWriter);
 
@@ -88,7 +88,7 @@ namespace Chip.ADAR3000 {
         /// Example: data 0x10 writes 0x11, and data 0 writes 1.
         /// </summary>
         public static void UpdateAllBeams(WriteRegisterTransaction spiWriter, int data) {
-            spiWriter.Address = (int)0x0031;
+            spiWriter.Address = 0x0031;
             spiWriter.Data = data+1;
             TransactionManager.ExecuteTransaction(spiWriter);
 

@@ -80,10 +80,10 @@ namespace Chip.ADAR3000
 
 
 			// Binary display of beam addresses
-			ParameterSupport.CreateIntegerParameter("beam0_SequencerIndex", (int)BM0_Pointer_Start.Data, Widgets.TextBox);
-			ParameterSupport.CreateIntegerParameter("beam1_SequencerIndex", (int)BM1_Pointer_Start.Data, Widgets.TextBox);
-			ParameterSupport.CreateIntegerParameter("beam2_SequencerIndex", (int)BM2_Pointer_Start.Data, Widgets.TextBox);
-			ParameterSupport.CreateIntegerParameter("beam3_SequencerIndex", (int)BM3_Pointer_Start.Data, Widgets.TextBox);
+			ParameterSupport.CreateIntegerParameter("beam0_SequencerIndex", BM0_Pointer_Start.Data, Widgets.TextBox);
+			ParameterSupport.CreateIntegerParameter("beam1_SequencerIndex", BM1_Pointer_Start.Data, Widgets.TextBox);
+			ParameterSupport.CreateIntegerParameter("beam2_SequencerIndex", BM2_Pointer_Start.Data, Widgets.TextBox);
+			ParameterSupport.CreateIntegerParameter("beam3_SequencerIndex", BM3_Pointer_Start.Data, Widgets.TextBox);
 
 			// Every beam's status text starts as "Power-On" until other code overwrites it.
 			ParameterSupport.CreateStringParameter("beam0_status", "Power-On", Widgets.TextBox);

@@ -15,7 +15,7 @@ namespace Chip.ADAR3000.Sequences {
 
             if (null != reader) {
                 reader.Context = adar3000Chip;
-                reader.Address = (int)0x0022;
+                reader.Address = 0x0022;
                 TransactionManager.ExecuteTransaction(reader);
                 reader.TryThrow();
                 // Register 0x22 holds the conversion result; only its low byte is stored.
@@ -36,7 +36,7 @@ namespace Chip.ADAR3000.Sequences {
 
             if (null != writer) {
                 writer.Context = adar3000Chip;
-                writer.Address = (int)0x0021;
+                writer.Address = 0x0021;
                 // Register 0x21 gets 1 when the toggle is set and 0 otherwise, so clearing the
                 // toggle and running again writes 0.
                 writer.Data = 0x00;

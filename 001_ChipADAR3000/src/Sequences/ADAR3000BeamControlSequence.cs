@@ -21,7 +21,7 @@ namespace Chip.ADAR3000.Sequences {
                // UpdateAllBeams.
                int data = (Convert.ToInt32("10000", 2));
                 writer.Data = data;
-                writer.Address = (int)(0x31);
+                writer.Address = 0x31;
                 TransactionManager.ExecuteTransaction(writer);
 
 
@@ -59,7 +59,7 @@ namespace Chip.ADAR3000.Sequences {
                 // Binary 100000 is 0x20; the second write through UpdateAllBeams is 0x21.
                 int data = (Convert.ToInt32("100000", 2));
                 writer.Data = data;
-                writer.Address = (int)(0x31);
+                writer.Address = 0x31;
                 TransactionManager.ExecuteTransaction(writer);
 
 
@@ -92,7 +92,7 @@ namespace Chip.ADAR3000.Sequences {
                 // The first write to 0x31 is 0; UpdateAllBeams then writes 1.
                 int data = 0;
                 writer.Data = data;
-                writer.Address = (int)(0x31);
+                writer.Address = 0x31;
 
                 TransactionManager.ExecuteTransaction(writer);
 
@@ -102,13 +102,13 @@ namespace Chip.ADAR3000.Sequences {
                 // other status advances its index by one. The comparison is case-sensitive.
                 if (adar3000Chip.virtual_parameter_beam0_status.Data == "Reset"){
 
-                    adar3000Chip.virtual_parameter_beam0_sequencerindex.Data = (int)adar3000Chip.BM0_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam0_sequencerindex.Data = adar3000Chip.BM0_Pointer_Start.Data;
                 }
 
                 else if (adar3000Chip.virtual_parameter_beam0_status.Data == "Power-On")
                 {
 
-                    adar3000Chip.virtual_parameter_beam0_sequencerindex.Data = (int)adar3000Chip.BM0_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam0_sequencerindex.Data = adar3000Chip.BM0_Pointer_Start.Data;
                 }
                 else{
 
@@ -119,13 +119,13 @@ namespace Chip.ADAR3000.Sequences {
 
                 if (adar3000Chip.virtual_parameter_beam1_status.Data == "Reset"){
 
-                    adar3000Chip.virtual_parameter_beam1_sequencerindex.Data = (int)adar3000Chip.BM1_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam1_sequencerindex.Data = adar3000Chip.BM1_Pointer_Start.Data;
                 }
 
                 else if (adar3000Chip.virtual_parameter_beam1_status.Data == "Power-On")
                 {
 
-                    adar3000Chip.virtual_parameter_beam1_sequencerindex.Data = (int)adar3000Chip.BM1_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam1_sequencerindex.Data = adar3000Chip.BM1_Pointer_Start.Data;
                 }
                 else{
 
@@ -134,13 +134,13 @@ namespace Chip.ADAR3000.Sequences {
 
                 if (adar3000Chip.virtual_parameter_beam2_status.Data == "Reset"){
 
-                    adar3000Chip.virtual_parameter_beam2_sequencerindex.Data = (int)adar3000Chip.BM2_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam2_sequencerindex.Data = adar3000Chip.BM2_Pointer_Start.Data;
                 }
 
                 else if (adar3000Chip.virtual_parameter_beam2_status.Data == "Power-On")
                 {
 
-                    adar3000Chip.virtual_parameter_beam2_sequencerindex.Data = (int)adar3000Chip.BM2_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam2_sequencerindex.Data = adar3000Chip.BM2_Pointer_Start.Data;
                 }
                 else{
 
@@ -149,13 +149,13 @@ namespace Chip.ADAR3000.Sequences {
 
                 if (adar3000Chip.virtual_parameter_beam3_status.Data == "Reset"){
 
-                    adar3000Chip.virtual_parameter_beam3_sequencerindex.Data = (int)adar3000Chip.BM3_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam3_sequencerindex.Data = adar3000Chip.BM3_Pointer_Start.Data;
                 }
 
                 else if (adar3000Chip.virtual_parameter_beam3_status.Data == "Power-On")
                 {
 
-                    adar3000Chip.virtual_parameter_beam3_sequencerindex.Data = (int)adar3000Chip.BM3_Pointer_Start.Data;
+                    adar3000Chip.virtual_parameter_beam3_sequencerindex.Data = adar3000Chip.BM3_Pointer_Start.Data;
                 }
                 else{
 

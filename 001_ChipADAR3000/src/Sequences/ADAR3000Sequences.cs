@@ -20,7 +20,7 @@ namespace Chip.ADAR3000.Sequences {
                 writer.Context = adar3000Chip;
                 // Bits are built from the top down: reset 0x80, clock source 0x40, clock enable
                 // 0x20, enable 0x10, and the mux select is added into the low bits.
-                writer.Address = (int)0x0020;
+                writer.Address = 0x0020;
                 writer.Data = 0x00;
                 // Reset assigns rather than adds, so it must come first; moved later, it would
                 // clear the bits already set.
@@ -59,11 +59,11 @@ namespace Chip.ADAR3000.Sequences {
             if (null != reader) {
                 reader.Context = adar3000Chip;
                 // The address comes from a user parameter, so any register can be read.
-                reader.Address = (int)adar3000Chip.virtual_parameter_addr_read.Data;
+                reader.Address = adar3000Chip.virtual_parameter_addr_read.Data;
                 TransactionManager.ExecuteTransaction(reader);
                 reader.TryThrow();
                 // Only the low byte of the result is kept.
-                adar3000Chip.virtual_parameter_data_read.Data = (int)(byte)reader.Result;
+                adar3000Chip.virtual_parameter_data_read.Data = (byte)reader.Result;
             }
         }
     }

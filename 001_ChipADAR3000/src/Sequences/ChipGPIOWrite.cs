@@ -27,7 +27,7 @@ namespace Chip.ADAR3000.Sequences
 			ReadRegisterTransaction readRegisterTransaction = TransactionManager.TransactionBroker.Create<ReadRegisterTransaction>();
 			if (writeRegisterTransaction != null)
 			{
-				writeRegisterTransaction.Context = (chip as IObjectNode);
+				writeRegisterTransaction.Context = chip;
 				writeRegisterTransaction.Address = 240;
 				writeRegisterTransaction.Data = BigInteger.Zero;
 				// Each set flag adds its own bit weight, so the sum never carries. For example,
@@ -68,7 +68,7 @@ namespace Chip.ADAR3000.Sequences
 			}
 			if (readRegisterTransaction != null)
 			{
-				readRegisterTransaction.Context = (chip as IObjectNode);
+				readRegisterTransaction.Context = chip;
 				readRegisterTransaction.Address = 241;
 				TransactionManager.ExecuteTransaction(readRegisterTransaction);
 				readRegisterTransaction.TryThrow();

@@ -24,7 +24,7 @@ namespace Chip.ADAR3000.Sequences
 			// The TryGetSequence result is discarded, so a missing PowerOff sequence throws on the
 			// next line.
 			_ = chip.Sequences.TryGetSequence(DeviceSequenceId.PowerOff, out DeviceSequenceTransaction DevSequence_PowerOff);
-			DevSequence_PowerOff.Context = (chip as IObjectNode);
+			DevSequence_PowerOff.Context = chip;
 			chip.csb_direction_adar3000_pins.Data = false;
 			chip.sclk_direction_adar3000_pins.Data = false;
 			chip.sdi_direction_adar3000_pins.Data = false;

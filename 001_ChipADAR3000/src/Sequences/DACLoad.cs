@@ -26,7 +26,7 @@ namespace Chip.ADAR3000.Sequences
 			WriteRegisterTransaction writeRegisterTransaction = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
 			if (writeRegisterTransaction != null)
 			{
-				writeRegisterTransaction.Context = (chip as IObjectNode);
+				writeRegisterTransaction.Context = chip;
 				// The value is parsed as hex without a prefix. Non-hex text throws
 				// FormatException, and a value wider than 12 bits makes highBits exceed eight
 				// bits.
@@ -36,10 +36,10 @@ namespace Chip.ADAR3000.Sequences
 				int highBits = dacCode >> 4;
 				int lowBits = dacCode & 0xF;
 				writeRegisterTransaction.Address = 35;
-				writeRegisterTransaction.Data = (BigInteger)highBits;
+				writeRegisterTransaction.Data = highBits;
 				TransactionManager.ExecuteTransaction(writeRegisterTransaction);
 				writeRegisterTransaction.Address = 36;
-				writeRegisterTransaction.Data = (BigInteger)(lowBits << 4);
+				writeRegisterTransaction.Data = lowBits << 4;
 				TransactionManager.ExecuteTransaction(writeRegisterTransaction);
 				writeRegisterTransaction.Data = BigInteger.Zero;
 				writeRegisterTransaction.Address = 37;

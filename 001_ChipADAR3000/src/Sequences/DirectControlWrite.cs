@@ -26,7 +26,7 @@ namespace Chip.ADAR3000.Sequences
             var writeReg = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
             if (writeReg != null)
             {
-                writeReg.Context = (IObjectNode)context;
+                writeReg.Context = context;
 
                 //BM0
                 //EL0

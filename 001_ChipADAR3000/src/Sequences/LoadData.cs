@@ -38,7 +38,7 @@ namespace Chip.ADAR3000.Sequences
 			WriteRegisterTransaction writeRegisterTransaction = TransactionManager.TransactionBroker.Create<WriteRegisterTransaction>();
 			if (writeRegisterTransaction != null)
 			{
-				writeRegisterTransaction.Context = (chip as IObjectNode);
+				writeRegisterTransaction.Context = chip;
 				// The row count comes from the address column. A data column with fewer entries
 				// throws at ElementAt, and extra data rows are ignored.
 				int rowCount = addresses.Count();

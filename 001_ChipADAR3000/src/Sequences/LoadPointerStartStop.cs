@@ -39,35 +39,35 @@ namespace Chip.ADAR3000.Sequences
 				// Registers 0x17 to 0x1E hold start then stop for BM0 through BM3, two consecutive
 				// addresses per beam.
 				writeRegister.Address = Convert.ToInt32("17",16);
-				writeRegister.Data = (BigInteger)mychip.BM0_Pointer_Start.Data;
+				writeRegister.Data = mychip.BM0_Pointer_Start.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("18",16);
-				writeRegister.Data = (BigInteger)mychip.BM0_Pointer_Stop.Data;
+				writeRegister.Data = mychip.BM0_Pointer_Stop.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("19",16);
-				writeRegister.Data = (BigInteger)mychip.BM1_Pointer_Start.Data;
+				writeRegister.Data = mychip.BM1_Pointer_Start.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("1A",16);
-				writeRegister.Data = (BigInteger)mychip.BM1_Pointer_Stop.Data;
+				writeRegister.Data = mychip.BM1_Pointer_Stop.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("1B",16);
-				writeRegister.Data = (BigInteger)mychip.BM2_Pointer_Start.Data;
+				writeRegister.Data = mychip.BM2_Pointer_Start.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("1C",16);
-				writeRegister.Data = (BigInteger)mychip.BM2_Pointer_Stop.Data;
+				writeRegister.Data = mychip.BM2_Pointer_Stop.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("1D",16);
-				writeRegister.Data = (BigInteger)mychip.BM3_Pointer_Start.Data;
+				writeRegister.Data = mychip.BM3_Pointer_Start.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 
 				writeRegister.Address = Convert.ToInt32("1E",16);
-				writeRegister.Data = (BigInteger)mychip.BM3_Pointer_Stop.Data;
+				writeRegister.Data = mychip.BM3_Pointer_Stop.Data;
 				TransactionManager.ExecuteTransaction(writeRegister);
 			}
 		}

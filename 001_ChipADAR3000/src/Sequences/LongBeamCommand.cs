@@ -28,7 +28,7 @@ namespace Chip.ADAR3000.Sequences
 			var mypins = TransactionManager.TransactionBroker.Create<WriteGpioTransaction>();
 			// If the sequence is not found, load is null and the next use of it throws.
 			var load = (mychip.Sequences.TryGetSequence(DeviceSequenceId.LoadChipBroadcastBeams, out var sequence) ? sequence : null);
-			mypins.PortName = (mychip.adar3000_pins as IDeviceParameter)?.Name;
+			mypins.PortName = mychip.adar3000_pins?.Name;
 			mypins.Context = mychip;
 			load.Context = mychip;
 

@@ -66,12 +66,12 @@ namespace Chip.ADAR3000.Sequences
             // case-sensitive.
             if (context.virtual_parameter_beam0_status.Data == "Reset")
                   {
-                     // The start pointer value is cast to int before it is stored.
-                     context.virtual_parameter_beam0_sequencerindex.Data = (int)(context.BM0_Pointer_Start.Data);
+                     // The byte start pointer is stored as an int.
+                     context.virtual_parameter_beam0_sequencerindex.Data = context.BM0_Pointer_Start.Data;
                   }
                  else if (context.virtual_parameter_beam0_status.Data == "Power-On")
                   {
-                     context.virtual_parameter_beam0_sequencerindex.Data = (int)(context.BM0_Pointer_Start.Data);
+                     context.virtual_parameter_beam0_sequencerindex.Data = context.BM0_Pointer_Start.Data;
                   }
                   else
                   {
@@ -82,11 +82,11 @@ namespace Chip.ADAR3000.Sequences
                  
                   if (context.virtual_parameter_beam1_status.Data == "Reset")
                   {
-                     context.virtual_parameter_beam1_sequencerindex.Data = (int)(context.BM1_Pointer_Start.Data);
+                     context.virtual_parameter_beam1_sequencerindex.Data = context.BM1_Pointer_Start.Data;
                   }
                   else if (context.virtual_parameter_beam1_status.Data == "Power-On")
                   {
-                     context.virtual_parameter_beam1_sequencerindex.Data = (int)(context.BM1_Pointer_Start.Data);
+                     context.virtual_parameter_beam1_sequencerindex.Data = context.BM1_Pointer_Start.Data;
                   }
                   else
                   {
@@ -95,11 +95,11 @@ namespace Chip.ADAR3000.Sequences
                  
                   if (context.virtual_parameter_beam2_status.Data == "Reset")
                   {
-                     context.virtual_parameter_beam2_sequencerindex.Data = (int)(context.BM2_Pointer_Start.Data);
+                     context.virtual_parameter_beam2_sequencerindex.Data = context.BM2_Pointer_Start.Data;
                   }
                   else if (context.virtual_parameter_beam2_status.Data == "Power-On")
                   {
-                     context.virtual_parameter_beam2_sequencerindex.Data = (int)(context.BM2_Pointer_Start.Data);
+                     context.virtual_parameter_beam2_sequencerindex.Data = context.BM2_Pointer_Start.Data;
                   }
                   else
                   {
@@ -108,11 +108,11 @@ namespace Chip.ADAR3000.Sequences
                  
                   if (context.virtual_parameter_beam3_status.Data == "Reset")
                   {
-                     context.virtual_parameter_beam3_sequencerindex.Data = (int)(context.BM3_Pointer_Start.Data);
+                     context.virtual_parameter_beam3_sequencerindex.Data = context.BM3_Pointer_Start.Data;
                   }
                   else if (context.virtual_parameter_beam3_status.Data == "Power-On")
                   {
-                     context.virtual_parameter_beam3_sequencerindex.Data = (int)(context.BM3_Pointer_Start.Data);
+                     context.virtual_parameter_beam3_sequencerindex.Data = context.BM3_Pointer_Start.Data;
                   }
                   else
                   {

@@ -30,8 +30,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x20;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x20;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 // The beam mirror is updated before TryThrow, so it runs even when the write
                 // failed. Any error surfaces only after that.
@@ -60,8 +60,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x08;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x08;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam1(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -87,8 +87,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x40;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x40;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam3(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -114,8 +114,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x10;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x10;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam2(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -141,8 +141,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x04;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x04;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam1(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -168,8 +168,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x01;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x01;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam0(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -195,8 +195,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0x02;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0x02;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam0(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -226,8 +226,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam3(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -237,8 +237,8 @@ namespace Chip.ADAR3000.Sequences
                 // before the status is overwritten below. After "Reset" or "Power-On" the index
                 // restarts at BM3_Pointer_Start. Otherwise it advances by one, for example from 5
                 // to 6.
-                if (chip.virtual_parameter_beam3_status.Data == "Reset") { chip.virtual_parameter_beam3_sequencerindex.Data = (int)chip.BM3_Pointer_Start.Data; }
-                else if (chip.virtual_parameter_beam3_status.Data == "Power-On") { chip.virtual_parameter_beam3_sequencerindex.Data = (int)chip.BM3_Pointer_Start.Data; }
+                if (chip.virtual_parameter_beam3_status.Data == "Reset") { chip.virtual_parameter_beam3_sequencerindex.Data = chip.BM3_Pointer_Start.Data; }
+                else if (chip.virtual_parameter_beam3_status.Data == "Power-On") { chip.virtual_parameter_beam3_sequencerindex.Data = chip.BM3_Pointer_Start.Data; }
                 else { chip.virtual_parameter_beam3_sequencerindex.Data = chip.virtual_parameter_beam3_sequencerindex.Data + 1; }
 
 
@@ -264,8 +264,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam2(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -273,8 +273,8 @@ namespace Chip.ADAR3000.Sequences
 
                 // The index restarts at BM2_Pointer_Start after "Reset" or "Power-On" and
                 // otherwise advances by one. It must run before the status assignment below.
-                if (chip.virtual_parameter_beam2_status.Data == "Reset") { chip.virtual_parameter_beam2_sequencerindex.Data = (int)chip.BM2_Pointer_Start.Data; }
-                else if (chip.virtual_parameter_beam2_status.Data == "Power-On") { chip.virtual_parameter_beam2_sequencerindex.Data = (int)chip.BM2_Pointer_Start.Data; }
+                if (chip.virtual_parameter_beam2_status.Data == "Reset") { chip.virtual_parameter_beam2_sequencerindex.Data = chip.BM2_Pointer_Start.Data; }
+                else if (chip.virtual_parameter_beam2_status.Data == "Power-On") { chip.virtual_parameter_beam2_sequencerindex.Data = chip.BM2_Pointer_Start.Data; }
                 else { chip.virtual_parameter_beam2_sequencerindex.Data = chip.virtual_parameter_beam2_sequencerindex.Data + 1; }
 
 
@@ -298,8 +298,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam1(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -307,8 +307,8 @@ namespace Chip.ADAR3000.Sequences
 
                 // The index restarts at BM1_Pointer_Start after "Reset" or "Power-On" and
                 // otherwise advances by one. It must run before the status assignment below.
-                if (chip.virtual_parameter_beam1_status.Data == "Reset") { chip.virtual_parameter_beam1_sequencerindex.Data = (int)chip.BM1_Pointer_Start.Data; }
-                else if (chip.virtual_parameter_beam1_status.Data == "Power-On") { chip.virtual_parameter_beam1_sequencerindex.Data = (int)chip.BM1_Pointer_Start.Data; }
+                if (chip.virtual_parameter_beam1_status.Data == "Reset") { chip.virtual_parameter_beam1_sequencerindex.Data = chip.BM1_Pointer_Start.Data; }
+                else if (chip.virtual_parameter_beam1_status.Data == "Power-On") { chip.virtual_parameter_beam1_sequencerindex.Data = chip.BM1_Pointer_Start.Data; }
                 else { chip.virtual_parameter_beam1_sequencerindex.Data = chip.virtual_parameter_beam1_sequencerindex.Data + 1; }
 
 
@@ -332,8 +332,8 @@ namespace Chip.ADAR3000.Sequences
             {
                 // setup the transactions
                 manualBeamSpiWriter.Context = chip;
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
-                manualBeamSpiWriter.Data = (BigInteger)0;
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
+                manualBeamSpiWriter.Data = 0;
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
                 Functions.UpdateBeam0(manualBeamSpiWriter);
                 manualBeamSpiWriter.TryThrow();
@@ -360,14 +360,14 @@ namespace Chip.ADAR3000.Sequences
 
                 // In mode 0 the index is the start pointer on every update, so repeated updates do
                 // not move it.
-                if (chip.BM0_mode.Data == 0) { chip.virtual_parameter_beam0_sequencerindex.Data = (int)chip.BM0_Pointer_Start.Data; }
+                if (chip.BM0_mode.Data == 0) { chip.virtual_parameter_beam0_sequencerindex.Data = chip.BM0_Pointer_Start.Data; }
                 else if (chip.BM0_mode.Data == 1)
                 {
                     {
                         // This is the same rule the other beams' Update sequences apply without
                         // checking mode.
-                        if (chip.virtual_parameter_beam0_status.Data == "Reset") { chip.virtual_parameter_beam0_sequencerindex.Data = (int)chip.BM0_Pointer_Start.Data; }
-                        else if (chip.virtual_parameter_beam0_status.Data == "Power-On") { chip.virtual_parameter_beam0_sequencerindex.Data = (int)chip.BM0_Pointer_Start.Data; }
+                        if (chip.virtual_parameter_beam0_status.Data == "Reset") { chip.virtual_parameter_beam0_sequencerindex.Data = chip.BM0_Pointer_Start.Data; }
+                        else if (chip.virtual_parameter_beam0_status.Data == "Power-On") { chip.virtual_parameter_beam0_sequencerindex.Data = chip.BM0_Pointer_Start.Data; }
                         else { chip.virtual_parameter_beam0_sequencerindex.Data = chip.virtual_parameter_beam0_sequencerindex.Data + 1; }
                     }
                 }
@@ -402,7 +402,7 @@ namespace Chip.ADAR3000.Sequences
 
                 // Reset for beam n adds 4^n and mute adds 2·4^n. For example, bm0_reset plus
                 // bm1_mute gives 1 + 8 = 9, and all eight flags give 255.
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x32", 16));
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x32", 16);
                 int spi0x32_Data = 0;
                 if (chip.bm0_reset_spi.Data == true) { spi0x32_Data = spi0x32_Data + 1; }
                 if (chip.bm0_mute_spi.Data == true) { spi0x32_Data = spi0x32_Data + 2; }
@@ -412,7 +412,7 @@ namespace Chip.ADAR3000.Sequences
                 if (chip.bm2_mute_spi.Data == true) { spi0x32_Data = spi0x32_Data + 32; }
                 if (chip.bm3_reset_spi.Data == true) { spi0x32_Data = spi0x32_Data + 64; }
                 if (chip.bm3_mute_spi.Data == true) { spi0x32_Data = spi0x32_Data + 128; }
-                manualBeamSpiWriter.Data = (BigInteger)(spi0x32_Data);
+                manualBeamSpiWriter.Data = spi0x32_Data;
 
                 // The same transaction object is reused for the second write. Address and Data
                 // must be reassigned before it is executed again.
@@ -420,13 +420,13 @@ namespace Chip.ADAR3000.Sequences
 
                 // Register 0x33 holds one update bit per beam at bit n. For example, beams 0 and 2
                 // give 1 + 4 = 5.
-                manualBeamSpiWriter.Address = (BigInteger)(Convert.ToInt32("0x33", 16));
+                manualBeamSpiWriter.Address = Convert.ToInt32("0x33", 16);
                 int spi0x33_Data = 0;
                 if (chip.bm0_update_spi.Data == true) { spi0x33_Data = spi0x33_Data + 1; }
                 if (chip.bm1_update_spi.Data == true) { spi0x33_Data = spi0x33_Data + 2; }
                 if (chip.bm2_update_spi.Data == true) { spi0x33_Data = spi0x33_Data + 4; }
                 if (chip.bm3_update_spi.Data == true) { spi0x33_Data = spi0x33_Data + 8; }
-                manualBeamSpiWriter.Data = (BigInteger)(spi0x33_Data);
+                manualBeamSpiWriter.Data = spi0x33_Data;
                 // The 0x33 write follows the 0x32 write, so reset and mute bits are already in
                 // place when the update bits are written.
                 TransactionManager.ExecuteTransaction(manualBeamSpiWriter);
@@ -458,7 +458,7 @@ namespace Chip.ADAR3000.Sequences
                 manualBeamSpiReader.Context = chip;
                 // If the broker returns no reader, GPIO_sta and the input flags keep their
                 // previous values.
-                manualBeamSpiReader.Address = (BigInteger)(Convert.ToInt32("0xF1", 16));
+                manualBeamSpiReader.Address = Convert.ToInt32("0xF1", 16);
                 TransactionManager.ExecuteTransaction(manualBeamSpiReader);
                 manualBeamSpiReader.TryThrow();
                 // The result is narrowed to a byte, so only bits 0 to 7 of the register value are
