@@ -30,8 +30,8 @@ namespace Chip.ADAR3000.Sequences
 
             // ElementAt(4) picks the table by position and throws if fewer than five CSV
             // parameters exist.
-            var psideaCsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(4);
-            var csvTable = psideaCsvParameter.GetCsvTable();
+            var csvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(4);
+            var csvTable = csvParameter.GetCsvTable();
 
             var RegList = csvTable.GetColumnDataByHeader<string>("RAM Beam 2 Reg Addr");
             var DataList = csvTable.GetColumnDataByHeader<string>("RAM Beam 2 Reg Data");

@@ -30,8 +30,8 @@ namespace Chip.ADAR3000.Sequences
 
             // ElementAt(5) picks the table by position and throws if fewer than six CSV parameters
             // exist.
-            var psidebCsvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(5);
-            var csvTable = psidebCsvParameter.GetCsvTable();
+            var csvParameter = mychip.Parameters.OfType<CsvParameter>().ElementAt(5);
+            var csvTable = csvParameter.GetCsvTable();
 
             var RegList = csvTable.GetColumnDataByHeader<string>("RAM Beam 3 Reg Addr");
             var DataList = csvTable.GetColumnDataByHeader<string>("RAM Beam 3 Reg Data");
